@@ -1,0 +1,1 @@
+<%@ Application Inherits="NestedGrids.MvcApplication" Language="C#" %>
