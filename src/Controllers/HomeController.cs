@@ -70,7 +70,7 @@ namespace NestedGrids.Controllers
         public ActionResult CheckInterval(int? NUMERO_INICIAL, int? NUMERO_FINAL)
         {
             // Remote validation calls this with GET, so AllowGet is required for the JSON result.
-            return Json((NUMERO_INICIAL > 2 ? true : false), JsonRequestBehavior.AllowGet);
+            return Json((NUMERO_INICIAL > 2 && NUMERO_INICIAL <= NUMERO_FINAL ? true : false), JsonRequestBehavior.AllowGet);
         }
     }
 }
